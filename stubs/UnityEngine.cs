@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine, which is not here: only the base class that InitGame derives from.
+namespace UnityEngine
+{
+	public class MonoBehaviour
+	{
+	}
+}
